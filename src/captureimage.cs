@@ -1751,14 +1751,14 @@ namespace browpackage_
 				// "SessionManager", so this only records a message while a request with a live
 				// session is being served. With no current context, no session or no entry, the
 				// lookup throws and the empty catch below absorbs it.
-				ISessionManager sMgr = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
+				ISessionManager sMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IMessage msgObj = sMgr.GetMessageObject();
 				// Each message carries the error number, the exception text and the calling
 				// method, in that order, with an empty fourth argument and a fixed "5" as the last
 				// argument. Every caller in this class passes a code of the form ILBOnnnn.
 				msgObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception exc)
+			catch (Exception)
 			{ }
 		}
 

@@ -2062,8 +2062,7 @@ namespace browpackage_
                 // dereference throws. That exception is absorbed below, and the message is then
                 // lost without any notice.
                 ISessionManager ISManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
-                IMessage iMsg;
-                iMsg = ISManager.GetMessageObject();
+                IMessage iMsg = ISManager.GetMessageObject();
                 // The method text goes in as the message source, so the log shows which hook
                 // failed and with which arguments. The fifth argument is passed through exactly as
                 // the runtime expects it.
